@@ -11,10 +11,10 @@ public class BGMusic : MonoBehaviour {
         GameObject[] audioFiles = GameObject.FindGameObjectsWithTag("BGMusic");
         if (audioFiles.Length > 1)  // bei mehreren audioQuelle (tag = BGMusic) muss eine Zerstört werden.
         {
-            Destroy(audioFiles[1]);
+            Destroy(gameObject);
         }
         // Survives scene loads; reopening this scene adds a second tagged player, so the check
-        // destroys one.
+        // destroys the new one.
         DontDestroyOnLoad(gameObject);
     }
 
