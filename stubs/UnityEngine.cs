@@ -4,7 +4,7 @@ namespace UnityEngine;
 public class MonoBehaviour {
 	public GameObject gameObject;
 	public T GetComponent<T> () => default;
-	public static void Destroy (GameObject obj, float t = 0) => Task.Delay(TimeSpan.FromSeconds(t)).ContinueWith(task => GameObject.scene.Remove(obj));
+	public static void Destroy (GameObject obj, float delay = 0) => Task.Delay(TimeSpan.FromSeconds(delay)).ContinueWith(task => GameObject.scene.Remove(obj));
 	public static void DontDestroyOnLoad (GameObject target) => target.kept = true;
 }
 
